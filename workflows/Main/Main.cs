@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace UiPath
+{
+	public class Main : Activity
+	{
+	}
+}
