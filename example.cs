@@ -1,0 +1,7 @@
+#:project src
+using UiPath;
+
+foreach (var path in args)
+{
+	Console.WriteLine($"{path} {MapFilePathToActivity_93063903935340c8aab522ec692cb083.MapFilePathToActivity(path)}".TrimEnd());
+}
